@@ -1972,6 +1972,7 @@ namespace RALLEVEX
 			labelWaermeDaemmungAussenWand.Text = Berechnungen.WaermeDaemmungAussenWand;
 			labelWaermeDaemmungAussenWand.BackColor = Berechnungen.Farbe(Berechnungen.WaermeDaemmungAussenWandFarbe);
 			labelBewertung.Text = Berechnungen.Empfehlungen;
+			((BindingSource)reportViewer1.LocalReport.DataSources[0].Value).DataSource = Berechnungen;
 			reportViewer1.RefreshReport();
 		}
 		private void datenSchreiben()
