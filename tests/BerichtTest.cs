@@ -27,14 +27,17 @@ namespace RALLEVEX.Tests
                 Assert.DoesNotContain("Fehler", bericht.Text);
                 Assert.Contains("prmWasserzeichen: wasserzeichen", bericht.Lines);
 
-                Berechnung alt = fenster.Berechnungen;
-                Hilfe.Menue(fenster, "neuToolStripMenuItem").PerformClick();
-                Assert.NotSame(alt, fenster.Berechnungen);
-                Assert.Same(fenster.Berechnungen, ((BindingSource)bericht.LocalReport.DataSources[0].Value).Current);
-
                 Hilfe.Feld<TextBox>(fenster, "textBoxObjektDaten").Text = "Musterweg 1";
                 Hilfe.Tab(fenster, 3);
                 Assert.Contains("Objekt: Musterweg 1", bericht.Lines);
+
+                // Neu fragt nur bei ungespeicherten Änderungen: hier gilt die Bewertung als gespeichert.
+                Berechnung alt = fenster.Berechnungen;
+                alt.Changed = false;
+                Hilfe.Menue(fenster, "neuToolStripMenuItem").PerformClick();
+                Assert.NotSame(alt, fenster.Berechnungen);
+                Assert.Same(fenster.Berechnungen, ((BindingSource)bericht.LocalReport.DataSources[0].Value).Current);
+                Assert.Contains("Objekt: ", bericht.Lines);
             }
         }
 
