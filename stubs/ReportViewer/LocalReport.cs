@@ -97,7 +97,7 @@ namespace Microsoft.Reporting.WinForms
             foreach (XElement p in Elemente(definition, "ReportParameter"))
             {
                 string name = (string)p.Attribute("Name");
-                zeilen.Add(name + ": " + (parameter.ContainsKey(name) ? parameter[name] : ""));
+                zeilen.Add(name + ": " + Parameter(name));
             }
             foreach (XElement textbox in Elemente(definition, "Textbox"))
             {
@@ -114,11 +114,16 @@ namespace Microsoft.Reporting.WinForms
                 return ausdruck;
             string name = ausdruck.Substring(ausdruck.IndexOf('!') + 1, ausdruck.Length - ausdruck.IndexOf('!') - 7);
             if (ausdruck.StartsWith("=Parameters!"))
-                return parameter.ContainsKey(name) ? parameter[name] : "";
+                return Parameter(name);
             if (!ausdruck.StartsWith("=Fields!") || !felder.ContainsKey(name))
                 return "#Fehler";
             PropertyInfo eigenschaft = datensatz == null ? null : datensatz.GetType().GetProperty(felder[name]);
             return eigenschaft == null ? "" : Convert.ToString(eigenschaft.GetValue(datensatz, null));
+        }
+
+        private string Parameter(string name)
+        {
+            return parameter.ContainsKey(name) ? parameter[name] : "";
         }
 
         private static object Erster(object wert)

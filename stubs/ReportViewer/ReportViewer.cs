@@ -7,9 +7,7 @@ namespace Microsoft.Reporting.WinForms
 {
     public enum ZoomMode
     {
-        FullPage,
-        PageWidth,
-        Percent
+        FullPage
     }
 
     public class ServerReport
