@@ -125,7 +125,7 @@ namespace RALLEVEX
 			}
 		}
 
-		private void setze(int index, int code, string text)
+		private void ergebnisSetzen(int index, int code, string text)
 		{
 			farben[index] = code;
 			texte[index] = text;
@@ -146,18 +146,18 @@ namespace RALLEVEX
 		{
 			double differenz = RaumLueftTemperatur - AussenKellerErdTemperatur;
 			if (temperatur == 0) {
-				setze(index, -1, "nicht gemessen");
+				ergebnisSetzen(index, -1, "nicht gemessen");
 			} else if (differenz < 5) {
-				setze(index, -1, "nicht bewertbar");
+				ergebnisSetzen(index, -1, "nicht bewertbar");
 			} else {
 				double f = (temperatur - AussenKellerErdTemperatur) / differenz;
 				string wert = " (f = " + f.ToString("0.00") + ")";
 				if (f >= grenzeGut)
-					setze(index, 0, gut + wert);
+					ergebnisSetzen(index, 0, gut + wert);
 				else if (f >= grenzeMaessig)
-					setze(index, 1, maessig + wert);
+					ergebnisSetzen(index, 1, maessig + wert);
 				else
-					setze(index, 2, schlecht + wert);
+					ergebnisSetzen(index, 2, schlecht + wert);
 			}
 		}
 
@@ -185,46 +185,46 @@ namespace RALLEVEX
 				if ((FeuchteBelastung & bit) != 0)
 					punkte += 1;
 			if (punkte <= 2)
-				setze(0, 0, "gering (" + punkte + " Punkte)");
+				ergebnisSetzen(0, 0, "gering (" + punkte + " Punkte)");
 			else if (punkte <= 5)
-				setze(0, 1, "mittel (" + punkte + " Punkte)");
+				ergebnisSetzen(0, 1, "mittel (" + punkte + " Punkte)");
 			else
-				setze(0, 2, "hoch (" + punkte + " Punkte)");
+				ergebnisSetzen(0, 2, "hoch (" + punkte + " Punkte)");
 
 			// b) Innenwandfeuchte
 			if (InnenWandFeuchte == 0)
-				setze(1, -1, "nicht gemessen");
+				ergebnisSetzen(1, -1, "nicht gemessen");
 			else if (InnenWandFeuchte < 60)
-				setze(1, 0, "unauffällig");
+				ergebnisSetzen(1, 0, "unauffällig");
 			else if (InnenWandFeuchte < 80)
-				setze(1, 1, "erhöht");
+				ergebnisSetzen(1, 1, "erhöht");
 			else
-				setze(1, 2, "dauerhaft zu feucht");
+				ergebnisSetzen(1, 2, "dauerhaft zu feucht");
 
 			// c) Raumluftfeuchte
 			if (RaumLuftFeuchte == 0)
-				setze(2, -1, "nicht gemessen");
+				ergebnisSetzen(2, -1, "nicht gemessen");
 			else if (RaumLuftFeuchte <= 50)
-				setze(2, 0, "normal");
+				ergebnisSetzen(2, 0, "normal");
 			else if (RaumLuftFeuchte <= 60)
-				setze(2, 1, "erhöht");
+				ergebnisSetzen(2, 1, "erhöht");
 			else
-				setze(2, 2, "zu hoch");
+				ergebnisSetzen(2, 2, "zu hoch");
 
 			// d) Oberflächenfeuchte an der Oberflächenrandlinie
 			if (RaumLuftFeuchte == 0 || OberFlaechenTemperatur == 0) {
-				setze(3, -1, "nicht gemessen");
+				ergebnisSetzen(3, -1, "nicht gemessen");
 			} else {
 				double feuchte = RaumLuftFeuchte * saettigungsDruck(RaumLueftTemperatur) / saettigungsDruck(OberFlaechenTemperatur);
 				string wert = ", Oberflächenfeuchte " + feuchte.ToString("0") + " %";
 				if (feuchte >= 100)
-					setze(3, 2, "Tauwasser" + wert);
+					ergebnisSetzen(3, 2, "Tauwasser" + wert);
 				else if (feuchte >= 80)
-					setze(3, 2, "Schimmelgefahr" + wert);
+					ergebnisSetzen(3, 2, "Schimmelgefahr" + wert);
 				else if (feuchte >= 70)
-					setze(3, 1, "erhöht" + wert);
+					ergebnisSetzen(3, 1, "erhöht" + wert);
 				else
-					setze(3, 0, "unkritisch" + wert);
+					ergebnisSetzen(3, 0, "unkritisch" + wert);
 			}
 
 			// e) Wärmebrücke an der kältesten Stelle
@@ -233,17 +233,17 @@ namespace RALLEVEX
 			// f) Raum-Feuchtesorption: gemessen, sonst die Einschätzung
 			if (RaumFeuchteSorption == 0) {
 				if (FeuchteSorption == 2)
-					setze(5, 0, "günstig (Einschätzung)");
+					ergebnisSetzen(5, 0, "günstig (Einschätzung)");
 				else if (FeuchteSorption == 1)
-					setze(5, 2, "gering (Einschätzung)");
+					ergebnisSetzen(5, 2, "gering (Einschätzung)");
 				else
-					setze(5, 1, "unklar, Messung empfohlen");
+					ergebnisSetzen(5, 1, "unklar, Messung empfohlen");
 			} else if (RaumFeuchteSorption <= 5) {
-				setze(5, 0, "günstig");
+				ergebnisSetzen(5, 0, "günstig");
 			} else if (RaumFeuchteSorption <= 10) {
-				setze(5, 1, "mäßig");
+				ergebnisSetzen(5, 1, "mäßig");
 			} else {
-				setze(5, 2, "gering");
+				ergebnisSetzen(5, 2, "gering");
 			}
 
 			// g) Wärmedämmung der Außenwand
