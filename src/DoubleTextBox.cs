@@ -77,8 +77,8 @@ namespace RALLEVEX
 
                 try
                 {
-                    // Empty or unparseable text yields 0.
-                    val = double.Parse(t);
+                    // Read the German way whatever the system's culture. Empty or unparseable text yields 0.
+                    val = double.Parse(t, System.Globalization.CultureInfo.GetCultureInfo("de-DE"));
                 }
                 catch (Exception) { }
 

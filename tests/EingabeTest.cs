@@ -85,6 +85,11 @@ namespace RALLEVEX.Tests
             Assert.Equal(3.5, feld.Value);
             feld.Text = "";
             Assert.Equal(0, feld.Value);
+
+            System.Threading.Thread.CurrentThread.CurrentCulture = new System.Globalization.CultureInfo("en-US");
+            feld.Text = "3,5";
+            Assert.Equal(3.5, feld.Value);
+            Hilfe.Kultur();
         }
     }
 }
