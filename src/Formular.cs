@@ -2114,6 +2114,7 @@ namespace RALLEVEX
 					int bytes = dfs.Read(buffer2, 0, buffer2.Length);
 					System.IO.MemoryStream ms = new System.IO.MemoryStream(buffer2, 0, bytes);
 					System.Runtime.Serialization.Formatters.Binary.BinaryFormatter bine = new System.Runtime.Serialization.Formatters.Binary.BinaryFormatter();
+					bine.Binder = new BerechnungBinder();
 					
 					Berechnungen = (Berechnung)bine.Deserialize(ms);
 					dfs.Close();
