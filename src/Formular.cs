@@ -2097,8 +2097,9 @@ namespace RALLEVEX
 			}
 		}
 		private void oeffnen() {
+			System.IO.FileStream fs = null;
 			try {
-				System.IO.FileStream fs = new System.IO.FileStream(dateiName, System.IO.FileMode.Open);
+				fs = new System.IO.FileStream(dateiName, System.IO.FileMode.Open);
 				string version = "SCHIMMELDATV100|";
 				string version11 = "SCHIMMELDATV110|";
 				bool version1 = false;
@@ -2109,10 +2110,10 @@ namespace RALLEVEX
 				if ((version11 == asen.GetString(buffer)) ||
 				    (version == asen.GetString(buffer))) {
 					version1 = version == asen.GetString(buffer);
-					byte[] buffer2 = new byte[fs.Length * 10];
 					System.IO.Compression.DeflateStream dfs = new System.IO.Compression.DeflateStream(fs, System.IO.Compression.CompressionMode.Decompress);
-					int bytes = dfs.Read(buffer2, 0, buffer2.Length);
-					System.IO.MemoryStream ms = new System.IO.MemoryStream(buffer2, 0, bytes);
+					System.IO.MemoryStream ms = new System.IO.MemoryStream();
+					dfs.CopyTo(ms);
+					ms.Position = 0;
 					System.Runtime.Serialization.Formatters.Binary.BinaryFormatter bine = new System.Runtime.Serialization.Formatters.Binary.BinaryFormatter();
 					bine.Binder = new BerechnungBinder();
 					
@@ -2131,10 +2132,11 @@ namespace RALLEVEX
 				} else {
 					MessageBox.Show("Die Datei enthält keine gültigen Daten","Dateifehler",MessageBoxButtons.OK,MessageBoxIcon.Warning);
 				}
-				fs.Close();
 			} catch
 			{
 				MessageBox.Show("Dateifehler beim Lesen","Dateifehler",MessageBoxButtons.OK,MessageBoxIcon.Warning);
+			} finally {
+				if (fs != null) fs.Close();
 			}
 		}
 		private void speichernunterToolStripMenuItem_Click(object sender, System.EventArgs e)
