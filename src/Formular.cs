@@ -2028,14 +2028,14 @@ namespace RALLEVEX
 				prml = new Microsoft.Reporting.WinForms.ReportParameter[2];
 				prml[0] = new Microsoft.Reporting.WinForms.ReportParameter("prmWasserzeichen","");
 				prml[1] = new Microsoft.Reporting.WinForms.ReportParameter("prmLizenznehmer",ProgrammLizenz.Lizenz.Firmenbezeichnung);
-				reportViewer1.LocalReport.SetParameters((System.Collections.Generic.IEnumerable<Microsoft.Reporting.WinForms.ReportParameter>)prml);
+				reportViewer1.LocalReport.SetParameters(prml);
 				
 			} else {
 				Microsoft.Reporting.WinForms.ReportParameter[] prml;
 				prml = new Microsoft.Reporting.WinForms.ReportParameter[2];
 				prml[0] = new Microsoft.Reporting.WinForms.ReportParameter("prmWasserzeichen","wasserzeichen");
 				prml[1] = new Microsoft.Reporting.WinForms.ReportParameter("prmLizenznehmer","");
-				reportViewer1.LocalReport.SetParameters((System.Collections.Generic.IEnumerable<Microsoft.Reporting.WinForms.ReportParameter>)prml);
+				reportViewer1.LocalReport.SetParameters(prml);
 			}
 			reportViewer1.RefreshReport();
 
@@ -2186,14 +2186,14 @@ namespace RALLEVEX
 					prml = new Microsoft.Reporting.WinForms.ReportParameter[2];
 					prml[0] = new Microsoft.Reporting.WinForms.ReportParameter("prmWasserzeichen","");
 					prml[1] = new Microsoft.Reporting.WinForms.ReportParameter("prmLizenznehmer",ProgrammLizenz.Lizenz.Firmenbezeichnung);
-					reportViewer1.LocalReport.SetParameters((System.Collections.Generic.IEnumerable<Microsoft.Reporting.WinForms.ReportParameter>)prml);
+					reportViewer1.LocalReport.SetParameters(prml);
 					
 				} else {
 					Microsoft.Reporting.WinForms.ReportParameter[] prml;
 					prml = new Microsoft.Reporting.WinForms.ReportParameter[2];
 					prml[0] = new Microsoft.Reporting.WinForms.ReportParameter("prmWasserzeichen","wasserzeichen");
 					prml[1] = new Microsoft.Reporting.WinForms.ReportParameter("prmLizenznehmer","");
-					reportViewer1.LocalReport.SetParameters((System.Collections.Generic.IEnumerable<Microsoft.Reporting.WinForms.ReportParameter>)prml);
+					reportViewer1.LocalReport.SetParameters(prml);
 				}
 				reportViewer1.RefreshReport();
 			}
