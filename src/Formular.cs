@@ -2080,13 +2080,13 @@ namespace RALLEVEX
 				System.IO.MemoryStream ms = new System.IO.MemoryStream();
 				System.Runtime.Serialization.Formatters.Binary.BinaryFormatter bine = new System.Runtime.Serialization.Formatters.Binary.BinaryFormatter();
 				bine.Serialize(ms, Berechnungen);
-				byte[] sendsrv = ms.ToArray();
+				byte[] daten = ms.ToArray();
 				
 				System.IO.FileStream fs = new System.IO.FileStream(dateiName, System.IO.FileMode.Create);
 				fs.Write(buffer,0,buffer.Length);
 				System.IO.Compression.DeflateStream dfs = new System.IO.Compression.DeflateStream(fs, System.IO.Compression.CompressionMode.Compress);
 				
-				dfs.Write(sendsrv, 0, sendsrv.Length);
+				dfs.Write(daten, 0, daten.Length);
 				dfs.Close();
 				fs.Close();
 				ms.Close();
