@@ -26,7 +26,7 @@ namespace RALLEVEX
         {
             base.OnKeyPress(e);
             e.Handled = true;
-            if (e.KeyChar == (char)8)
+            if (e.KeyChar == (char)Keys.Back)
                 e.Handled = false;
             if (Char.IsNumber(e.KeyChar))
                 e.Handled = false;
